@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Security;
 
 /// <summary>
@@ -7,39 +8,39 @@ using System.Security;
 /// </summary>
 internal static class Module1
 {
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void hasp_free(sbyte* p0);
 
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe uint hasp_get_sessioninfo(uint p0, sbyte* p1, sbyte** p2);
 
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern uint hasp_legacy_set_idletime(uint p0, ushort p1);
 
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe uint hasp_write(uint p0, uint p1, uint p2, uint p3, void* p4);
 
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe uint hasp_read(uint p0, uint p1, uint p2, uint p3, void* p4);
 
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern uint hasp_logout(uint p0);
 
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe uint hasp_login(uint p0, void* p1, uint* p2);
 
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe uint hasp_encrypt(uint p0, void* p1, uint p2);
 
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe uint hasp_decrypt(uint p0, void* p1, uint p2);
 }
