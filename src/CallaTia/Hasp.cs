@@ -11,14 +11,14 @@ public sealed class Hasp
 	/// <summary>
 	/// Data is transformed in place, so BlkLength must not exceed the buffer behind mem.
 	/// </summary>
-	internal static unsafe uint Decrypt(uint m_handle, IntPtr mem, uint BlkLength)
+	internal static unsafe uint Decrypt(uint handle, IntPtr mem, uint BlkLength)
 	{
-		return Module1.hasp_decrypt(m_handle, mem.ToPointer(), BlkLength);
+		return Module1.hasp_decrypt(handle, mem.ToPointer(), BlkLength);
 	}
 
-	internal static unsafe uint Encrypt(uint m_handle, IntPtr mem, uint BlkLength)
+	internal static unsafe uint Encrypt(uint handle, IntPtr mem, uint BlkLength)
 	{
-		return Module1.hasp_encrypt(m_handle, mem.ToPointer(), BlkLength);
+		return Module1.hasp_encrypt(handle, mem.ToPointer(), BlkLength);
 	}
 
 	internal static unsafe uint Login(uint feature_id, void* vendor_code, uint* handle)
@@ -34,14 +34,14 @@ public sealed class Hasp
 	/// <summary>
 	/// mem must hold at least BlkLength bytes, which are filled from StartAddr in FileID.
 	/// </summary>
-	internal static unsafe uint Read(uint m_handle, uint FileID, uint StartAddr, uint BlkLength, IntPtr mem)
+	internal static unsafe uint Read(uint handle, uint FileID, uint StartAddr, uint BlkLength, IntPtr mem)
 	{
-		return Module1.hasp_read(m_handle, FileID, StartAddr, BlkLength, mem.ToPointer());
+		return Module1.hasp_read(handle, FileID, StartAddr, BlkLength, mem.ToPointer());
 	}
 
-	internal static unsafe uint Write(uint m_handle, uint FileID, uint StartAddr, uint BlkLength, IntPtr mem)
+	internal static unsafe uint Write(uint handle, uint FileID, uint StartAddr, uint BlkLength, IntPtr mem)
 	{
-		return Module1.hasp_write(m_handle, FileID, StartAddr, BlkLength, mem.ToPointer());
+		return Module1.hasp_write(handle, FileID, StartAddr, BlkLength, mem.ToPointer());
 	}
 
 	internal static uint Legacy_SetIdleTime(uint handle, ushort idle_time)
