@@ -10,37 +10,37 @@ internal static class Module1
 {
 	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void hasp_free(sbyte* p0);
+	public static extern unsafe void hasp_free(sbyte* info);
 
 	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint hasp_get_sessioninfo(uint p0, sbyte* p1, sbyte** p2);
+	public static extern unsafe uint hasp_get_sessioninfo(uint handle, sbyte* format, sbyte** info);
 
 	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern uint hasp_legacy_set_idletime(uint p0, ushort p1);
+	public static extern uint hasp_legacy_set_idletime(uint handle, ushort idle_time);
 
 	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint hasp_write(uint p0, uint p1, uint p2, uint p3, void* p4);
+	public static extern unsafe uint hasp_write(uint handle, uint FileID, uint StartAddr, uint BlkLength, void* mem);
 
 	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint hasp_read(uint p0, uint p1, uint p2, uint p3, void* p4);
+	public static extern unsafe uint hasp_read(uint handle, uint FileID, uint StartAddr, uint BlkLength, void* mem);
 
 	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern uint hasp_logout(uint p0);
+	public static extern uint hasp_logout(uint handle);
 
 	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint hasp_login(uint p0, void* p1, uint* p2);
+	public static extern unsafe uint hasp_login(uint feature_id, void* vendor_code, uint* handle);
 
 	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint hasp_encrypt(uint p0, void* p1, uint p2);
+	public static extern unsafe uint hasp_encrypt(uint handle, void* mem, uint BlkLength);
 
 	[DllImport("hasp")]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint hasp_decrypt(uint p0, void* p1, uint p2);
+	public static extern unsafe uint hasp_decrypt(uint handle, void* mem, uint BlkLength);
 }
